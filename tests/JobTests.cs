@@ -34,7 +34,7 @@ namespace Obsalin.Tests
             Assert.Equal("", s.LastProcess);
             Assert.Equal("", s.SearchKeyword);
             Assert.Equal("", s.Category);
-            Assert.Equal(0, s.JmlInsert + s.JmlUpdate + s.JmlIgnored);
+            Assert.Equal((0, 0, 0), (s.JmlInsert, s.JmlUpdate, s.JmlIgnored));
             s.Targets.Add(new LeadTarget());
             s.Results.Add(new Lead());
             s.Logs.Add(new Log());
